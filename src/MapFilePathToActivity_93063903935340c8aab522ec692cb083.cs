@@ -21,7 +21,7 @@ namespace UiPath
                 // full type name; Unwrap turns the returned handle into the object itself. If that
                 // assembly cannot be loaded or the type is missing, Activator throws rather than
                 // returning null.
-                return (Activity)Activator.CreateInstance("ObdaTec_Main", "ObdaTec.Main").Unwrap();
+                return (Activity)Activator.CreateInstance("ObdaTec.Main", "ObdaTec.Main").Unwrap();
             }
 
             if (relativePath == "Framework\\GetTransactionData.xaml")
